@@ -38,4 +38,8 @@ namespace Expression.Blend.SampleData.SampleDataSource
             get { return this._Collection; }
         }
     }
+
+    public class ItemCollection : System.Collections.ObjectModel.ObservableCollection<object>
+    {
+    }
 }
